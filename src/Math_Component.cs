@@ -1,0 +1,5 @@
+public class Math_Component
+{
+    public string symbol;
+    public double number;
+}
