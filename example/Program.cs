@@ -1,4 +1,4 @@
-// The start: creates both screens and fires their events as Unity would, once a line.
+// The start: fires both screens' events as Unity would, once a line.
 using System;
 using UnityEngine.UI;
 

@@ -15,7 +15,7 @@ public class Processor
         error_message = error ? "Invalid expression" : "";
         foreach (Match match in Regex.Matches(text, "([-+*/]?) *(" + number + ")"))
         {
-            commands.Enqueue(new Math_Component { symbol = match.Groups[1].Value, number = double.Parse(match.Groups[2].Value) });
+            commands.Enqueue(new Math_Component { symbol = match.Groups[1].Value, number = double.Parse(match.Groups[2].Value, System.Globalization.CultureInfo.InvariantCulture) });
         }
         return commands;
     }

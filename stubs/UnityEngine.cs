@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only the members this project uses.
+// Stand-in for Unity: only the members used here.
 namespace UnityEngine
 {
     public class MonoBehaviour
