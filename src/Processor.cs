@@ -3,7 +3,7 @@ using System.Text.RegularExpressions;
 
 public class Processor
 {
-    public static bool error;
+    public static bool error = true;
     public static string error_message;
 
     private const string number = "[0-9]+(\\.[0-9]+)?";
